@@ -15,5 +15,14 @@ namespace RAWAR2.Tests {
             global::RAWAR2.My.MyProject.Application.Run(new string[0]);
             global::Xunit.Assert.Equal(typed, new global::RAWAR2.My.MySettings().st);
         }
+        
+        [global::Xunit.Fact]
+        public void EveryImageLoadsFromTheEmbeddedResources() {
+            foreach (global::System.Reflection.PropertyInfo property in typeof(global::RAWAR2.My.Resources.Resources).GetProperties(global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static)) {
+                if (property.PropertyType == typeof(global::System.Drawing.Bitmap)) {
+                    global::Xunit.Assert.IsType<global::System.Drawing.Bitmap>(property.GetValue(null));
+                }
+            }
+        }
     }
 }
